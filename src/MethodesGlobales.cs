@@ -14,14 +14,14 @@ namespace DoublonsKiller
             MessageBox.Show(null, Text, "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
-        public static void ShowInfoYesNoMessage(string Text)
+        public static DialogResult ShowInfoYesNoMessage(string Text)
         {
-            MessageBox.Show(null, Text, "Information", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+            return MessageBox.Show(null, Text, "Information", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
         }
 
-        public static void ShowAvertissementYesNoMessage(string Text)
+        public static DialogResult ShowAvertissementYesNoMessage(string Text)
         {
-            MessageBox.Show(null, Text, "Avertissement", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+            return MessageBox.Show(null, Text, "Avertissement", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
         }
 
         public static void ShowErrorMessage(string Text)

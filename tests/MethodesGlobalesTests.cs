@@ -12,20 +12,20 @@ namespace DoublonsKiller
         [Fact]
         public void MessagesOuvrentLeurBoite()
         {
+            string Lu = null;
             foreach (var (Show, Attendu) in new (Action<string>, string)[] {
                 (ShowInfoMessage, "Information OK"),
-                (ShowInfoYesNoMessage, "Information Yes No"),
-                (ShowAvertissementYesNoMessage, "Avertissement Yes No"),
+                (T => Lu = ShowInfoYesNoMessage(T) + " " + Lu, "Yes Information Yes No"),
+                (T => Lu = ShowAvertissementYesNoMessage(T) + " " + Lu, "Yes Avertissement Yes No"),
                 (ShowErrorMessage, "Erreur OK") })
             {
-                string Lu = null;
                 var Minuteur = new Timer { Enabled = true };
                 Minuteur.Tick += (s, e) =>
                 {
                     Minuteur.Stop();
                     var Boite = Application.OpenForms[Application.OpenForms.Count - 1];
                     Lu = string.Join(" ", Boite.Controls.OfType<Button>().Select(b => b.Text).Prepend(Boite.Text));
-                    Boite.Close();
+                    Boite.AcceptButton.PerformClick();
                 };
                 Show("Texte");
                 Assert.Equal(Attendu, Lu);

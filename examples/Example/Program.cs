@@ -18,8 +18,8 @@ namespace DoublonsKiller
             foreach (var (Nom, Clic) in new (string, Action<string>)[] {
                 ("Agrandir", T => IncreaseFormSize(MonForm)),
                 ("Information", ShowInfoMessage),
-                ("Oui/Non", ShowInfoYesNoMessage),
-                ("Avertissement", ShowAvertissementYesNoMessage),
+                ("Oui/Non", T => ShowInfoYesNoMessage(T)),
+                ("Avertissement", T => ShowAvertissementYesNoMessage(T)),
                 ("Erreur", ShowErrorMessage) })
             {
                 new Button { Text = Nom, AutoSize = true, Parent = Panneau }.Click += (s, e) => Clic(Texte);
